@@ -19,11 +19,11 @@ namespace HutongGames.PlayMaker.Actions
 		public FsmInt storeResult;
 
 		string c;
-		string s2;
+		string s;
 	
 		public override void Reset()
 		{
-			s2 = null;
+			s = null;
 			c = null;
 			storeResult = null;
 			stringValue = null;
@@ -39,12 +39,12 @@ namespace HutongGames.PlayMaker.Actions
 		
 		void DoGetIndex()
 		{
-			 s2 = stringValue.Value;
+			 s = stringValue.Value;
 			 
 			 c = character.Value;
 			// Stores -1 when the substring is absent and 0 when it is empty; this overload
 			// compares culture-sensitively.
-			storeResult.Value =s2.IndexOf(c);
+			storeResult.Value = s.IndexOf(c);
 		}
 }
 	}
